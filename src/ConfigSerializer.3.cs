@@ -11,6 +11,11 @@ namespace com.zenmera.highlord
 		
 		
 /// <summary>
+/// Maps each registered config type to its index; filled only by the static constructor below.
+/// </summary>
+private static readonly Dictionary<Type, int> knownTypes;
+
+/// <summary>
 /// Runs once, before the first use of ConfigSerializer, so the type-to-index table is complete
 /// before any serialize or deserialize call can look a type up.
 /// </summary>
@@ -198,6 +203,32 @@ static ConfigSerializer()
     // The last index, 163, is one less than the capacity passed at construction; adding a type
     // means extending both the list and the capacity to keep them in step.
     knownTypes.Add(typeof(config.PBWarriorLevelConf), 163);
+}
+
+/// <summary>
+/// The index the table holds for exactly this type, or -1 for a type the model does not know.
+/// </summary>
+protected override int GetKeyImpl(Type key)
+{
+    int index;
+    return knownTypes.TryGetValue(key, out index) ? index : -1;
+}
+
+/// <summary>
+/// Writes value with the writer of the type at key; only PBGlobalConf (67) has one.
+/// </summary>
+protected override void Serialize(int key, object value, ProtoWriter dest)
+{
+    if (key == 67) Write((PBGlobalConf) value, dest);
+}
+
+/// <summary>
+/// Reads the type at key from source into value; only PBGlobalConf (67) has a reader, others give null.
+/// </summary>
+protected override object Deserialize(int key, object value, ProtoReader source)
+{
+    if (key == 67) return Read((PBGlobalConf) value, source);
+    return null;
 }
 		
 	}

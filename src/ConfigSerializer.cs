@@ -1,6 +1,6 @@
 namespace com.zenmera.highlord
 {
-    public sealed class ConfigSerializer : global::ProtoBuf.Meta.TypeModel
+    public sealed partial class ConfigSerializer : global::ProtoBuf.Meta.TypeModel
     {
 		/// <summary>
 		/// Writes every field of conf whose Specified flag is true, in ascending field-number
