@@ -47,14 +47,14 @@ public sealed partial class ConfigSerializer : global::ProtoBuf.Meta.TypeModel
                 case 18: value.sweepItemId = reader.ReadInt32(); value.sweepItemIdSpecified = true; break;
                 case 19: value.sweepItemShopGid = reader.ReadInt32(); value.sweepItemShopGidSpecified = true; break;
                 case 20: value.staminaItemShopGid = reader.ReadInt32(); value.staminaItemShopGidSpecified = true; break;
-                // Repeated field: values are appended to the existing list, never assigned. The
-                // helper accepts both packed and unpacked encodings.
-                case 21: ReadPBGlobalConfInt32List(value.staminaItemId, reader); break;
+                // Repeated field: values are appended to the existing list, which is assigned only
+                // when null. The helper accepts both packed and unpacked encodings.
+                case 21: ReadPBGlobalConfInt32List(ref value.staminaItemId, reader); break;
                 case 22: value.instanceResetItemId = reader.ReadInt32(); value.instanceResetItemIdSpecified = true; break;
                 case 23: value.instanceResetMojo = reader.ReadInt32(); value.instanceResetMojoSpecified = true; break;
                 case 24: value.staminaRecoverTime = reader.ReadInt32(); value.staminaRecoverTimeSpecified = true; break;
                 case 25: value.powerRecoverTime = reader.ReadInt32(); value.powerRecoverTimeSpecified = true; break;
-                case 26: ReadPBGlobalConfInt32List(value.starChestOpenCounts, reader); break;
+                case 26: ReadPBGlobalConfInt32List(ref value.starChestOpenCounts, reader); break;
                 case 27: value.arenaPVPHeroXp = reader.ReadInt32(); value.arenaPVPHeroXpSpecified = true; break;
                 case 28: value.grabCostPower = reader.ReadInt32(); value.grabCostPowerSpecified = true; break;
                 case 29: value.grabProtectStartTime = reader.ReadInt32(); value.grabProtectStartTimeSpecified = true; break;
@@ -96,12 +96,12 @@ public sealed partial class ConfigSerializer : global::ProtoBuf.Meta.TypeModel
                 case 62: value.battleFightTime = reader.ReadInt32(); value.battleFightTimeSpecified = true; break;
                 case 63: value.gemShopRefreshMojo = reader.ReadInt32(); value.gemShopRefreshMojoSpecified = true; break;
                 case 64: value.showFeedback = reader.ReadBoolean(); value.showFeedbackSpecified = true; break;
-                case 65: ReadPBGlobalConfInt32List(value.guildWarMatchDays, reader); break;
+                case 65: ReadPBGlobalConfInt32List(ref value.guildWarMatchDays, reader); break;
                 case 66: value.guildWarMatchTime = reader.ReadInt32(); value.guildWarMatchTimeSpecified = true; break;
                 case 67: value.guildWarLockTime = reader.ReadInt32(); value.guildWarLockTimeSpecified = true; break;
-                case 68: ReadPBGlobalConfInt32List(value.guildWarBattleBeginDays, reader); break;
+                case 68: ReadPBGlobalConfInt32List(ref value.guildWarBattleBeginDays, reader); break;
                 case 69: value.guildWarBattleBeginTime = reader.ReadInt32(); value.guildWarBattleBeginTimeSpecified = true; break;
-                case 70: ReadPBGlobalConfInt32List(value.guildWarBattleOverDays, reader); break;
+                case 70: ReadPBGlobalConfInt32List(ref value.guildWarBattleOverDays, reader); break;
                 case 71: value.guildWarBattleOverTime = reader.ReadInt32(); value.guildWarBattleOverTimeSpecified = true; break;
                 case 72: value.mysterySummonMojo = reader.ReadInt32(); value.mysterySummonMojoSpecified = true; break;
                 case 73: value.guildWarMaxMember = reader.ReadInt32(); value.guildWarMaxMemberSpecified = true; break;
@@ -133,8 +133,8 @@ public sealed partial class ConfigSerializer : global::ProtoBuf.Meta.TypeModel
                 case 105: value.guildBattleFightTime = reader.ReadInt32(); value.guildBattleFightTimeSpecified = true; break;
                 case 106: value.homeDefendLevel = reader.ReadInt32(); value.homeDefendLevelSpecified = true; break;
                 case 107: value.shareButton = reader.ReadBoolean(); value.shareButtonSpecified = true; break;
-                case 108: ReadPBGlobalConfInt32List(value.glyphRecastItems, reader); break;
-                case 109: ReadPBGlobalConfInt32List(value.glyphRecastMojos, reader); break;
+                case 108: ReadPBGlobalConfInt32List(ref value.glyphRecastItems, reader); break;
+                case 109: ReadPBGlobalConfInt32List(ref value.glyphRecastMojos, reader); break;
                 case 110: value.glyphMojoCost = reader.ReadInt32(); value.glyphMojoCostSpecified = true; break;
                 case 111: value.glyphAddCost = reader.ReadInt32(); value.glyphAddCostSpecified = true; break;
                 case 112: value.crossArenaOpenLevel = reader.ReadInt32(); value.crossArenaOpenLevelSpecified = true; break;
@@ -147,8 +147,8 @@ public sealed partial class ConfigSerializer : global::ProtoBuf.Meta.TypeModel
                 case 123: value.powerSavingFrame = reader.ReadInt32(); value.powerSavingFrameSpecified = true; break;
                 case 124: value.hpRecoverRate = reader.ReadSingle(); value.hpRecoverRateSpecified = true; break;
                 case 125: value.energyRecoverRate = reader.ReadSingle(); value.energyRecoverRateSpecified = true; break;
-                case 126: ReadPBGlobalConfInt32List(value.l10nSet, reader); break;
-                case 127: ReadPBGlobalConfInt32List(value.powerItemGid, reader); break;
+                case 126: ReadPBGlobalConfInt32List(ref value.l10nSet, reader); break;
+                case 127: ReadPBGlobalConfInt32List(ref value.powerItemGid, reader); break;
                 case 128:
                     text = reader.ReadString();
                     if (text != null) value.googleCommentUrl = text;
@@ -180,8 +180,8 @@ public sealed partial class ConfigSerializer : global::ProtoBuf.Meta.TypeModel
                 case 148: value.activityPanelLevel = reader.ReadInt32(); value.activityPanelLevelSpecified = true; break;
                 case 149: value.recoverPassword = reader.ReadBoolean(); value.recoverPasswordSpecified = true; break;
                 case 150: value.unBindEmailCost = reader.ReadInt32(); value.unBindEmailCostSpecified = true; break;
-                case 226: ReadPBGlobalConfInt32List(value.newL10nSet, reader); break;
-                case 227: ReadPBGlobalConfInt32List(value.newActiveL10nSet, reader); break;
+                case 226: ReadPBGlobalConfInt32List(ref value.newL10nSet, reader); break;
+                case 227: ReadPBGlobalConfInt32List(ref value.newActiveL10nSet, reader); break;
                 // Field numbers with no case land here, including the gaps 3-6, 45-47, 81-90,
                 // 116-119 and 151-225, and anything newer than this reader. They are stored as
                 // extension data so they can be kept rather than dropped.
@@ -207,7 +207,7 @@ public sealed partial class ConfigSerializer : global::ProtoBuf.Meta.TypeModel
     /// appends it to list. If the same field appears again later, not directly after this one, the
     /// outer switch calls this again and appends to the same list.
     /// </summary>
-    private static void ReadPBGlobalConfInt32List(global::System.Collections.Generic.List<int> list, global::ProtoBuf.ProtoReader reader)
+    private static void ReadPBGlobalConfInt32List(ref global::System.Collections.Generic.List<int> list, global::ProtoBuf.ProtoReader reader)
     {
         if (list == null)
         {

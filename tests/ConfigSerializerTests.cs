@@ -85,11 +85,13 @@ public class ConfigSerializerTests
     {
         var existing = new PBGlobalConf { pvpLevel = 5, pvpLevelSpecified = true };
         existing.staminaItemId.Add(1);
+        existing.starChestOpenCounts = null;
 
-        var conf = Deserialize(Hex("08 07 A8 01 02"), existing);
+        var conf = Deserialize(Hex("08 07 A8 01 02 D0 01 07"), existing);
 
         Assert.Same(existing, conf);
         Assert.Equal(new[] { 1, 2 }, conf.staminaItemId);
+        Assert.Equal(new[] { 7 }, conf.starChestOpenCounts);
         Assert.Equal(5, conf.pvpLevel);
         Assert.True(conf.pvpLevelSpecified);
         Assert.Equal(7, conf.goldExchange);
