@@ -186,9 +186,7 @@ public sealed partial class ConfigSerializer : global::ProtoBuf.Meta.TypeModel
                 // 116-119 and 151-225, and anything newer than this reader. They are stored as
                 // extension data so they can be kept rather than dropped.
                 default:
-                    // The cast requires PBGlobalConf to implement IExtensible; otherwise any
-                    // unknown field throws InvalidCastException.
-                    reader.AppendExtensionData((global::ProtoBuf.IExtensible)value);
+                    reader.AppendExtensionData(value);
                     break;
             }
         }

@@ -886,10 +886,8 @@ namespace com.zenmera.highlord
 			// Extension data is appended last, after all known fields, so that fields this type
 			// does not declare, kept from an earlier read, are written back and survive the round
 			// trip. It must stay at the end. If the same number appeared both here and above, a
-			// reader would see both copies, and for a single-value field the later one wins. The
-			// cast assumes PBGlobalConf implements IExtensible; otherwise this throws
-			// InvalidCastException.
-			global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) conf, writer);
+			// reader would see both copies, and for a single-value field the later one wins.
+			global::ProtoBuf.ProtoWriter.AppendExtensionData(conf, writer);
 		}
     }
 }
