@@ -138,8 +138,6 @@ static ConfigSerializer()
     knownTypes.Add(typeof(config.PBLoopRewardConf), 102);
     knownTypes.Add(typeof(config.PBMysteryShopConf), 103);
     knownTypes.Add(typeof(config.PBNewerTaskConf), 104);
-    // A, B and C are kept as nested names under PBSkillConf, each with its own index, and their
-    // own nested enums follow directly after them.
     knownTypes.Add(typeof(config.PBNewerTaskConf.PBNewerTaskConditionConf), 105);
     knownTypes.Add(typeof(config.PBNewerTaskTypeConf), 106);
     knownTypes.Add(typeof(config.PBNewWarriorConf), 107);
@@ -148,8 +146,6 @@ static ConfigSerializer()
     knownTypes.Add(typeof(config.PBParamsConfig), 110);
     knownTypes.Add(typeof(config.PBPowerGoldListConf), 111);
     knownTypes.Add(typeof(config.PBPowerRankConf), 112);
-    // PBSkillEffectConf.A is a different type from PBSkillConf.A above, so it takes its own index,
-    // 133, rather than sharing 125.
     knownTypes.Add(typeof(config.PBPowerRankListConf), 113);
     knownTypes.Add(typeof(config.PBRace), 114);
     knownTypes.Add(typeof(config.PBRaidConf), 115);
@@ -162,6 +158,8 @@ static ConfigSerializer()
     knownTypes.Add(typeof(config.PBScrollConf), 122);
     knownTypes.Add(typeof(config.PBScrollConf.PBScrollConfSynthesisConf), 123);
     knownTypes.Add(typeof(config.PBSkillConf), 124);
+    // A, B and C are kept as nested names under PBSkillConf, each with its own index, and their
+    // own nested enums follow directly after them.
     knownTypes.Add(typeof(config.PBSkillConf.A), 125);
     knownTypes.Add(typeof(config.PBSkillConf.A.PBTargetPriority2), 126);
     knownTypes.Add(typeof(config.PBSkillConf.B), 127);
@@ -170,6 +168,8 @@ static ConfigSerializer()
     knownTypes.Add(typeof(config.PBSkillConf.C.PBWeaponRepeatType), 130);
     knownTypes.Add(typeof(config.PBSkillConf.PBTargetPriority), 131);
     knownTypes.Add(typeof(config.PBSkillEffectConf), 132);
+    // PBSkillEffectConf.A is a different type from PBSkillConf.A above, so it takes its own index,
+    // 133, rather than sharing 125.
     knownTypes.Add(typeof(config.PBSkillEffectConf.A), 133);
     knownTypes.Add(typeof(config.PBSkillEffectConf.A.PBRegisterTarget), 134);
     knownTypes.Add(typeof(config.PBSkillEffectConf.PBModifier), 135);
